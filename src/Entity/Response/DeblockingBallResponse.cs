@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using ProtoBuf;
+using Games.UnityBall.Entity;
+
+namespace Entity.Response
+{
+    [Serializable]
+    [DataContract]
+    [ProtoContract]
+    [ProtoInclude(2, typeof(RTBase))]
+    public class DeblockingBallResponse : RTBase
+    {
+        [DataMember][ProtoMember(3)]
+        public int Coin { get; set; }
+
+        [DataMember][ProtoMember(4)]
+        public List<UserBallInfo> List { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+using ProtoBuf;
+
+
+namespace Games.UnityBall.Entity
+{
+    [Serializable]
+    [DataContract]
+    [ProtoContract]
+    [ProtoInclude(1, typeof(RTBase))]
+    public class UserLadderinfoResponse : RTBase
+    {
+        [DataMember][ProtoMember(2)]
+        public UserLadderinfoEntity Entity { get; set; }
+    }
+}
