@@ -16,6 +16,6 @@ namespace Entity.Response
         public int Coin { get; set; }
 
         [DataMember][ProtoMember(4)]
-        public List<UserBallInfo> List { get; set; }
+        public List<UserBasketballEntity> List { get; set; }
     }
 }

@@ -1,0 +1,9 @@
+namespace Games.UnityBall.Entity
+{
+    /// <summary>
+    /// 比赛类型枚举值
+    /// </summary>
+    public enum EnumMatchType
+    {
+    }
+}
