@@ -9,7 +9,6 @@ namespace Entity.Response
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(1, typeof(RTBase))]
     public class BasketBallConfigResponse : RTBase
     {
         [DataMember][ProtoMember(2)]
@@ -19,7 +18,6 @@ namespace Entity.Response
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(1, typeof(RTBase))]
     public class GetAllTourConfigResponse : RTBase
     {
         [DataMember][ProtoMember(2)]
@@ -31,7 +29,6 @@ namespace Entity.Response
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(1, typeof(RTBase))]
     public class GetAllExpConfigResponse : RTBase
     {
         [DataMember][ProtoMember(2)]

@@ -9,7 +9,6 @@ namespace Entity.Response
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(2, typeof(RTBase))]
     public class DeblockingBallResponse : RTBase
     {
         [DataMember][ProtoMember(3)]

@@ -7,7 +7,6 @@ namespace Entity.Response
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(1, typeof(RTBase))]
     public class DoubleExpResponse : RTBase
     {
         [DataMember][ProtoMember(2)]

@@ -8,7 +8,6 @@ namespace Entity.Response
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(1, typeof(RTBase))]
     public class EndMatchResponse:RTBase
     {
 

@@ -9,7 +9,6 @@ namespace Entity
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(1, typeof(RTBase))]
     public class GetTourInfoResponse:RTBase
     {
         

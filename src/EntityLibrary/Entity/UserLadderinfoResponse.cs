@@ -8,7 +8,6 @@ namespace Games.UnityBall.Entity
     [Serializable]
     [DataContract]
     [ProtoContract]
-    [ProtoInclude(1, typeof(RTBase))]
     public class UserLadderinfoResponse : RTBase
     {
         [DataMember][ProtoMember(2)]
